@@ -494,6 +494,8 @@ namespace SytaVan
 					}
 				}
 				//
+				string[] aColor = dsAnaz.Tables["TABANAZ"].Rows[0]["tb_color"].ToString().Split(',');
+				Controls["lbCol"].BackColor = aColor.Length == 3 ? Color.FromArgb(CLN__STD.NTSCInt(aColor[0]), CLN__STD.NTSCInt(aColor[1]), CLN__STD.NTSCInt(aColor[2])) : Color.Transparent;
 				cbTb_color.Color = ((NTSLabel)Controls["lbCol"]).BackColor;
 				//
 				//

@@ -2,12 +2,10 @@ using System;
 using System.IO;
 using Microsoft.VisualBasic;
 
-using SytaVan.CLN__STD;
-using SytaVan.CLE__APP;
-using SytaVan.CLDConfigStyle;
+using static SytaVan.CLN__STD;
+using static SytaVan.CLE__APP;
 //Inizio Import NT
 using DevExpress.XtraEditors;
-using SytaVan.CLDatiPersWinForm;
 //Fine Import NT
 
 namespace SytaVan

@@ -8,8 +8,6 @@ namespace SytaVan
 {
 	 public partial class FRM__ANAZ : FRM__CHIL
 	{
-		public CLE__ANAZ oCleAnaz;
-		public CLE__CLDP oCallParams;
 		/// <summary>
 		/// Sets up the window for one company; returns false when the back-end component cannot be
 		/// created or its own Init fails, and the caller should not show the window then.

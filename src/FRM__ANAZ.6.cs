@@ -9,7 +9,7 @@ namespace SytaVan
     /// <summary>
     /// Company master-data child form; this part only configures the screen's controls.
     /// </summary>
-    public class FRM__ANAZ : FRM__CHIL
+    public partial class FRM__ANAZ : FRM__CHIL
     {
         #region Public Virtual Methods
 
