@@ -66,14 +66,7 @@ namespace SytaVan
 		{
 			try
 			{
-				bool bPrima = dsShared.Tables.Count == 0;
-				dsShared.Clear();
-				using (SqliteConnection conn = oApp.ApriDb())
-					foreach (string t in Tabelle)
-						using (SqliteDataAdapter da = new SqliteDataAdapter(CLE__APP.Comando(conn, "SELECT * FROM " + t + " WHERE codditt = @p0", strDittaApri)))
-							da.Fill(dsShared, t);
-				if (bPrima) Prepara();
-				foreach (DataTable dtt in dsShared.Tables) dtt.Columns["codditt"].DefaultValue = strDittaApri;
+				Carica(strDittaApri);
 				DataTable dttAnaz = dsShared.Tables["TABANAZ"];
 				if (bNuova)
 					dttAnaz.Rows.Add(dttAnaz.NewRow());
@@ -92,6 +85,20 @@ namespace SytaVan
 			{
 				return Errore(ex);
 			}
+		}
+
+		/// <summary>Reads the company's stored rows into dsShared.</summary>
+		private void Carica(string strDittaCarica)
+		{
+			bool bPrima = dsShared.Tables.Count == 0;
+			dsShared.Clear();
+			using (SqliteConnection conn = oApp.ApriDb())
+				foreach (string t in Tabelle)
+					using (SqliteDataAdapter da = new SqliteDataAdapter(CLE__APP.Comando(conn, "SELECT * FROM " + t + " WHERE codditt = @p0", strDittaCarica)))
+						da.Fill(dsShared, t);
+			if (bPrima) Prepara();
+			foreach (DataTable dtt in dsShared.Tables) dtt.Columns["codditt"].DefaultValue = strDittaCarica;
+			dsShared.AcceptChanges();
 		}
 
 		/// <summary>Adds the description columns and follows the changes of every table.</summary>
@@ -186,10 +193,10 @@ namespace SytaVan
 			}
 		}
 
-		/// <summary>Drops the pending changes: the company is no longer open.</summary>
+		/// <summary>Drops the pending changes: the company's data is read again as stored.</summary>
 		public bool Ripristina()
 		{
-			dsShared.Clear();
+			Carica(strDitta);
 			bHasChanges = false;
 			bNew = false;
 			return true;

@@ -27,7 +27,6 @@ namespace SytaVan
 			Controls.Add(pnTop);
 			Controls.Add(pnBottom);
 			ClientSize = new Size(560, 340);
-			StartPosition = FormStartPosition.CenterParent;
 		}
 
 		public virtual void InitEntity(ref CLE__ANAZ oCle)

@@ -18,7 +18,6 @@ namespace SytaVan
 			Text = "Nuova ditta";
 			ClientSize = new Size(330, 120);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
-			StartPosition = FormStartPosition.CenterParent;
 			edCodditt = new NTSTextBoxStr { Location = new Point(180, 12), Width = 130, MaxLength = 12, CharacterCasing = CharacterCasing.Upper };
 			edAnagen = new NTSTextBoxNum { Location = new Point(180, 42), Width = 130 };
 			cmdOk = new NTSButton { Text = "OK", Location = new Point(150, 82) };

@@ -25,6 +25,7 @@ namespace SytaVan
 			strColonna = strField.Substring(strField.IndexOf('.') + 1);
 			dtt = (DataTable)dc.DataSource;
 			dtt.ColumnChanged += dtt_ColumnChanged;
+			dc.ListChanged += dc_ListChanged;
 			if (ctrl is NTSTextBox)
 			{
 				ctrl.TextChanged += Ctrl_TextChanged;
@@ -44,6 +45,7 @@ namespace SytaVan
 		public void Stacca()
 		{
 			dtt.ColumnChanged -= dtt_ColumnChanged;
+			dc.ListChanged -= dc_ListChanged;
 			oCtrl.TextChanged -= Ctrl_TextChanged;
 			oCtrl.Validated -= Ctrl_Changed;
 			if (oCtrl is ComboBox) ((ComboBox)oCtrl).SelectedValueChanged -= Ctrl_Changed;
@@ -54,6 +56,12 @@ namespace SytaVan
 		private void dtt_ColumnChanged(object sender, DataColumnChangeEventArgs e)
 		{
 			if (!bInCorso && e.Column.ColumnName == strColonna && e.Row == Riga) Leggi();
+		}
+
+		/// <summary>A row read again (or added) is shown.</summary>
+		private void dc_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+		{
+			if (!bInCorso && (e.ListChangedType == System.ComponentModel.ListChangedType.Reset || e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) Leggi();
 		}
 
 		private void Ctrl_TextChanged(object sender, EventArgs e)
