@@ -92,7 +92,7 @@ namespace SytaVan
 				frm.Text = InfoError;
 				frm.ClientSize = new System.Drawing.Size(380, 125);
 				frm.FormBorderStyle = FormBorderStyle.FixedDialog;
-				frm.StartPosition = FormStartPosition.CenterParent;
+				frm.StartPosition = FormStartPosition.CenterScreen;
 				frm.Controls.AddRange(new Control[] { lb, ed, cmdOk, cmdAnnulla });
 				frm.AcceptButton = cmdOk;
 				frm.CancelButton = cmdAnnulla;

@@ -81,10 +81,13 @@ namespace SytaVan.Tests
 			return frm;
 		}
 
+		private static readonly List<System.Windows.Forms.Timer> aTimer = new List<System.Windows.Forms.Timer>();
+
 		/// <summary>Answers the next window of type T that shows (a modal dialog or zoom) with azione.</summary>
 		public static void Quando<T>(Action<T> azione) where T : Form
 		{
 			System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 20 };
+			aTimer.Add(t);
 			t.Tick += (s, e) =>
 			{
 				T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
@@ -118,6 +121,8 @@ namespace SytaVan.Tests
 
 		public void Dispose()
 		{
+			aTimer.ForEach(t => t.Dispose());
+			aTimer.Clear();
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
 			Directory.Delete(Dir, true);
 		}

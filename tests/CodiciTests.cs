@@ -1,0 +1,162 @@
+using System.Linq;
+using Xunit;
+
+namespace SytaVan.Tests
+{
+	/// <summary>Jobs 9, 10 and 14: coded fields, zooms, the legal-form and activity history.</summary>
+	public class CodiciTests
+	{
+		private static FRM__ANAZ ApriAcme(Ambiente env)
+		{
+			env.DittaAcme();
+			Ambiente.Zoom("ACME");
+			return env.Avvia<FRM__ANAZ>();
+		}
+
+		[Fact]
+		public void AKnownCodeShowsItsDescriptionAfterEditing()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				Assert.Equal("Piano dei conti standard", frm.lbXx_azcodpcon.Text);
+				Assert.Equal("Esercizio 2025", frm.lbXx_escomp.Text);
+				frm.tsAnaz.SelectedTabPageIndex = 5;
+				frm.edTb_natura.Focus();
+				frm.edTb_natura.Text = "4";
+				Assert.Equal("Società a responsabilità limitata", frm.lbXx_natura.Text);
+				frm.edTb_dtulaca.Focus();
+				Assert.Equal("Società per azioni", frm.lbXx_natura.Text);
+				Assert.Empty(env.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void AnUnknownCodeIsRefused()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.edTb_azcodcomu.Focus();
+				frm.edTb_azcodcomu.Text = "Z999";
+				frm.ValidaLastControl();
+				Assert.Equal(new[] { "ERR Cod. comune: codice Z999 inesistente" }, env.App.Messaggi);
+				Assert.Equal("F205", frm.edTb_azcodcomu.Text);
+				Assert.Equal("F205", frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodcomu"]);
+				Assert.Equal("Milano", frm.lbXx_azcodcomu.Text);
+			}
+		}
+
+		[Fact]
+		public void TheTownZoomFillsTheTownCode()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.edTb_azcitta.Focus();
+				Ambiente.Zoom("H501");
+				frm.tlbZoom.PerformClick();
+				Assert.Equal("H501", frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodcomu"]);
+				Assert.Equal("Roma", frm.lbXx_azcodcomu.Text);
+			}
+		}
+
+		[Fact]
+		public void TheCabZoomListsTheBranchesOfTheAbi()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.edTb_azcodabi.Text = "2008";
+				frm.tsAnaz.SelectedTabPageIndex = 4;
+				frm.edTb_azcodcab.Focus();
+				string[] aCodici = null;
+				Ambiente.Quando<FRM__HLDI>(f =>
+				{
+					aCodici = f.grZoom.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray();
+					f.grZoom.CurrentCell = f.grZoom.Rows[1].Cells[0];
+					f.cmdOk.PerformClick();
+				});
+				frm.tlbZoom.PerformClick();
+				Assert.Equal(new[] { "1602", "3201" }, aCodici);
+				Assert.Equal(3201L, frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodcab"]);
+				Assert.Equal("UniCredit", frm.lbXx_azcodabi.Text);
+			}
+		}
+
+		[Fact]
+		public void TheLedgerZoomListsTheLedgersOfTheChart()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.tsAnaz.SelectedTabPageIndex = 3;
+				frm.edTb_masfor_1.Focus();
+				string[] aCodici = null;
+				Ambiente.Quando<FRM__HLDI>(f =>
+				{
+					aCodici = f.grZoom.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray();
+					f.grZoom.CurrentCell = f.grZoom.Rows[1].Cells[0];
+					f.cmdOk.PerformClick();
+				});
+				frm.tlbZoom.PerformClick();
+				frm.ValidaLastControl();
+				Assert.Equal(new[] { "1401", "2401" }, aCodici);
+				Assert.Equal("2401", frm.edTb_masfor_1.Text);
+				Assert.Equal("Debiti verso fornitori", frm.lbXx_masfor_1.Text);
+			}
+		}
+
+		[Fact]
+		public void TheStandardZoomListsTheFieldsTable()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.tsAnaz.SelectedTabPageIndex = 5;
+				frm.edTb_natura.Focus();
+				Ambiente.Zoom("5");
+				frm.tlbZoom.PerformClick();
+				Assert.Equal("Ditta individuale", frm.lbXx_natura.Text);
+			}
+		}
+
+		[Fact]
+		public void TheFiscalYearFieldsOpenNoZoom()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = ApriAcme(env);
+				bool bAperto = false;
+				Ambiente.Quando<FRM__HLDI>(f =>
+				{
+					bAperto = true;
+					f.cmdAnnulla.PerformClick();
+				});
+				frm.tsAnaz.SelectedTabPageIndex = 3;
+				frm.edTb_escomp.Focus();
+				frm.tlbZoom.PerformClick();
+				frm.edTb_escompp.Focus();
+				frm.tlbZoom.PerformClick();
+				Ambiente.Pompa();
+				Assert.False(bAperto);
+			}
+		}
+
+		[Fact]
+		public void TheHistoryListsTheChangesOfLegalFormAndActivity()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				env.App.Esegui("INSERT INTO ANADITVA VALUES ('ACME', 'N', @p0, @p1, 3, NULL, NULL), ('ACME', 'A', @p0, @p2, NULL, '620100', 'Software')",
+					new System.DateTime(2020, 1, 1), new System.DateTime(2022, 12, 31), new System.DateTime(2099, 12, 31));
+				FRM__ANAZ frm = ApriAcme(env);
+				frm.tlbVisVarNatGiu.PerformClick();
+				frm.tlbVisVarAttivit.PerformClick();
+				Assert.Contains("01/01/2020     31/12/2022     3     Società a responsabilità limitata\r\n", env.App.Messaggi[0]);
+				Assert.EndsWith("(Tabella ANADITVA - tipo 'N')", env.App.Messaggi[0]);
+				Assert.Contains("01/01/2020     31/12/2099     620100     Software\r\n", env.App.Messaggi[1]);
+			}
+		}
+	}
+}
