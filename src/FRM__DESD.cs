@@ -23,7 +23,7 @@ namespace SytaVan
 			tlbCancella = new NTSBarButtonItem { Caption = "Cancella" };
 			tlbCancella.ItemClick += (s, e) =>
 			{
-				if (grGriglia.CurrentRow != null && !grGriglia.CurrentRow.IsNewRow) grGriglia.Rows.Remove(grGriglia.CurrentRow);
+				if (grGriglia.CurrentRow != null) ((DataRowView)grGriglia.CurrentRow.DataBoundItem).Delete();
 			};
 			tlbMain.AddItems(new BarItem[] { tlbCancella });
 			pnTop.Controls.Add(tlbMain);
@@ -37,6 +37,12 @@ namespace SytaVan
 			dttDest = ds.Tables["ANAZUL"];
 			dttDest.TableNewRow += (s, e) => e.Row["ul_coddest"] = lCoddest != 0 ? lCoddest : CodiceLibero();
 			Mostra(oParChil.strPar1, dttDest, "ul_nomdest", "Nome", "ul_indir", "Indirizzo", "ul_cap", "Cap", "ul_citta", "Città", "ul_prov", "Prov.");
+		}
+
+		/// <summary>One address has one row.</summary>
+		protected override void NuovaRiga()
+		{
+			if (lCoddest == 0 || dttDest.Select().Length == 0) base.NuovaRiga();
 		}
 
 		/// <summary>One more than the highest code in use, the four fixed ones included.</summary>
@@ -54,7 +60,7 @@ namespace SytaVan
 			if (Strings.Left(oParChil.strParam, 5) != "APRI;") return;
 			foreach (DataGridViewRow r in grGriglia.Rows)
 				if (!r.IsNewRow && CLN__STD.NTSCInt(((DataRowView)r.DataBoundItem)["ul_coddest"]) == CLN__STD.NTSCInt(Strings.Mid(oParChil.strParam, 6)))
-					grGriglia.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+					Vai(r);
 		}
 
 		/// <summary>The edits are confirmed, so a deleted address is gone from the rows handed back.</summary>

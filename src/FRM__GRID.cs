@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,16 +14,24 @@ namespace SytaVan
 		public CLE__ANAZ oCleAnaz;
 		public DataGridView grGriglia;
 		public NTSButton cmdOk;
+		public NTSButton cmdNuovo;
 		/// <summary>The strip above the grid, for what a dialog shows there.</summary>
 		protected NTSPanel pnTop;
 
 		public FRM__GRID()
 		{
-			grGriglia = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+			grGriglia = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, AllowUserToAddRows = false };
 			cmdOk = new NTSButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(10, 8) };
+			cmdNuovo = new NTSButton { Text = "Nuova riga", Location = new Point(95, 8) };
+			cmdNuovo.Click += (s, e) => NuovaRiga();
+			grGriglia.UserDeletingRow += (s, e) =>
+			{
+				e.Cancel = true;
+				((DataRowView)e.Row.DataBoundItem).Delete();
+			};
 			pnTop = new NTSPanel { Dock = DockStyle.Top, Height = 36, Visible = false };
 			NTSPanel pnBottom = new NTSPanel { Dock = DockStyle.Bottom, Height = 40 };
-			pnBottom.Controls.Add(cmdOk);
+			pnBottom.Controls.AddRange(new Control[] { cmdOk, cmdNuovo });
 			Controls.Add(grGriglia);
 			Controls.Add(pnTop);
 			Controls.Add(pnBottom);
@@ -34,17 +43,23 @@ namespace SytaVan
 			oCleAnaz = oCle;
 		}
 
-		/// <summary>Shows the rows of oSource: the columns named in aColonne (each followed by its title), the others hidden.</summary>
+		/// <summary>Shows the rows of oSource in the columns named in aColonne, each followed by its title.</summary>
 		protected void Mostra(string strTitolo, object oSource, params string[] aColonne)
 		{
 			Text = strTitolo;
+			grGriglia.AutoGenerateColumns = false;
+			grGriglia.Columns.Clear();
+			for (int i = 0; i < aColonne.Length; i += 2)
+				grGriglia.Columns.Add(new DataGridViewTextBoxColumn { Name = aColonne[i], DataPropertyName = aColonne[i], HeaderText = aColonne[i + 1] });
 			grGriglia.DataSource = oSource;
-			foreach (DataGridViewColumn col in grGriglia.Columns)
-			{
-				int i = System.Array.IndexOf(aColonne, col.DataPropertyName);
-				col.Visible = i >= 0 && i % 2 == 0;
-				if (col.Visible) col.HeaderText = aColonne[i + 1];
-			}
+		}
+
+		/// <summary>Adds a row, with the defaults of its table, and moves to it.</summary>
+		protected virtual void NuovaRiga()
+		{
+			DataView dv = grGriglia.DataSource as DataView ?? ((DataTable)grGriglia.DataSource).DefaultView;
+			dv.Table.Rows.Add(dv.Table.NewRow());
+			Vai(grGriglia.Rows[grGriglia.Rows.Count - 1]);
 		}
 
 		/// <summary>The rows of dtt whose strColonna is oValore; new rows take that value.</summary>
@@ -52,6 +67,18 @@ namespace SytaVan
 		{
 			dtt.Columns[strColonna].DefaultValue = oValore;
 			return new DataView(dtt, strColonna + " = " + (oValore is string ? "'" + oValore + "'" : oValore), "", DataViewRowState.CurrentRows);
+		}
+
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			if (grGriglia.CurrentCell == null && grGriglia.Rows.Count > 0) Vai(grGriglia.Rows[0]);
+		}
+
+		/// <summary>Moves to the row.</summary>
+		protected void Vai(DataGridViewRow r)
+		{
+			grGriglia.CurrentCell = r.Cells[0];
 		}
 
 		/// <summary>The row being edited is confirmed when the dialog closes.</summary>
