@@ -74,12 +74,12 @@ namespace SytaVan
 				//Inizio - Cerco il percorso e il nome del file
 				for (i = 1; i <= Strings.Len(OpenFileDialog1.FileName); i++)
 				{
-					if (Strings.Mid(OpenFileDialog1.FileName, i, 1) == @"\")
+					if (Strings.Mid(OpenFileDialog1.FileName, i, 1) == Path.DirectorySeparatorChar.ToString())
 						nPosNome = i;
 				}
 
-				// nPosNome is the 1-based position of the last backslash, so for C:\img\logo.png
-				// the name is logo.png and the folder is C:\img\ with its trailing backslash.
+				// nPosNome is the 1-based position of the last directory separator, so for C:\img\logo.png
+				// the name is logo.png and the folder is C:\img\ with its trailing separator.
 				if (nPosNome > 0)
 				{
 					sFileName = Strings.Mid(OpenFileDialog1.FileName, nPosNome + 1);
@@ -103,7 +103,7 @@ namespace SytaVan
 					System.IO.Directory.CreateDirectory(oApp.ImgDir);
 
 				//Controllo se il file è già in directory
-				if ((sPercorso.ToUpper() ?? "") != oApp.ImgDir.ToUpper() + @"\")
+				if ((sPercorso.ToUpper() ?? "") != oApp.ImgDir.ToUpper() + Path.DirectorySeparatorChar)
 				{
 					//file non presente.
 					if (!File.Exists(oApp.ImgDir + @"\" + sFileName))

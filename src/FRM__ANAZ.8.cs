@@ -214,8 +214,8 @@ namespace SytaVan
 		}
 		public virtual void tlbGuida_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			// Help is raised by simulating F1 on the focused control.
-			System.Windows.Forms.SendKeys.SendWait("{F1}");
+			// Help is asked as F1 asks it (Mono's SendKeys sends {F1} as the letter p).
+			OnHelpRequested(new HelpEventArgs(Cursor.Position));
 		}
 		public virtual void tlbEsci_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{

@@ -56,8 +56,17 @@ namespace SytaVan
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			if (keyData != Keys.F1) return base.ProcessCmdKey(ref msg, keyData);
-			NTSHelp.HelpViewer.ShowHelp(this, GetType().Name);
+			OnHelpRequested(new HelpEventArgs(Cursor.Position));
 			return true;
+		}
+
+		/// <summary>The help viewer shows this window's help.</summary>
+		protected override void OnHelpRequested(HelpEventArgs hevent)
+		{
+			base.OnHelpRequested(hevent);
+			if (hevent.Handled) return;
+			NTSHelp.HelpViewer.ShowHelp(this, GetType().Name);
+			hevent.Handled = true;
 		}
 
 		/// <summary>Shows the message an entity reports.</summary>

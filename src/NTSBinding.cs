@@ -94,7 +94,7 @@ namespace SytaVan
 			try
 			{
 				if (oCtrl is ComboBox) ((ComboBox)oCtrl).SelectedValue = oVal is DBNull ? null : oVal;
-				else if (oCtrl is NTSCheckBox) ((CheckBox)oCtrl).Checked = Convert.ToString(oVal) == ((NTSCheckBox)oCtrl).strValChecked;
+				else if (oCtrl is NTSCheckBox) ((NTSCheckBox)oCtrl).Checked = Convert.ToString(oVal) == ((NTSCheckBox)oCtrl).strValChecked;
 				else oCtrl.Text = Testo(oVal);
 			}
 			finally

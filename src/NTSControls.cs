@@ -158,6 +158,13 @@ namespace SytaVan
 		public string strValChecked = "S";
 		public string strValUnchecked = "N";
 
+		/// <summary>Setting it raises CheckStateChanged too, as a click does (Mono's CheckBox raises only CheckedChanged).</summary>
+		public new bool Checked
+		{
+			get { return base.Checked; }
+			set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+		}
+
 		public void NTSSetParam(ref CLE__MENU Menu, string strCaption, string strChecked, string strUnchecked)
 		{
 			Text = strCaption;

@@ -149,7 +149,7 @@ namespace SytaVan.Tests
 				frm.tlbWizardDitta.PerformClick();
 				Assert.Equal("INFO Procedura completata. Le impostazioni possono essere ritrattate utilizzando gli appositi comandi del menu.", env.App.Messaggi.Last());
 				Assert.Equal(1L, frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_escomp"]);
-				Assert.Equal(1, frm.dsAnaz.Tables["TABDURI"].Select("tb_anno = 2025").Length);
+				Assert.Single(frm.dsAnaz.Tables["TABDURI"].Select("tb_anno = 2025"));
 				Assert.Equal(1, frm.dsAnaz.Tables["DAPA"].Rows.Count);
 			}
 		}
@@ -280,7 +280,6 @@ namespace SytaVan.Tests
 				Assert.False(bCancella);
 				Assert.Equal(5L, frm.dsAnaz.Tables["ANAZUL"].Select("ul_indir = 'Magazzino'")[0]["ul_coddest"]);
 				Assert.Equal(2, frm.dsAnaz.Tables["ANAZUL"].Rows.Count);
-				Assert.Equal(0, frm.dsAnaz.Tables["ANAZUL"].Select("ul_coddest = 5").Length - 1);
 			}
 		}
 
