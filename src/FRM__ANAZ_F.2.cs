@@ -553,7 +553,7 @@ namespace SytaVan
             // An empty Ditta means the company currently open in the application. Any other value
             // makes the form work on that company instead, and it is also the company checked for
             // the module licence below.
-            if (Strings.Compare(Ditta, "", false) == 0)
+            if (string.Compare(Ditta, "", false) == 0)
             {
                 this.DittaCorrente = this.oApp.Ditta;
             }
