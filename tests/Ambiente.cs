@@ -99,13 +99,34 @@ namespace SytaVan.Tests
 			t.Start();
 		}
 
-		/// <summary>Picks the row with this code in the zoom, or cancels it with null.</summary>
-		public static void Zoom(string strCodice)
+		/// <summary>The window opened on ACME, as at the start.</summary>
+		public FRM__ANAZ ApriAcme(string strPar = "")
+		{
+			DittaAcme();
+			Zoom("ACME");
+			return Avvia<FRM__ANAZ>(strPar);
+		}
+
+		/// <summary>Answers the next FRM__NUOD with this code, or cancels it with null.</summary>
+		public static void NuovaDitta(string strCodice)
+		{
+			Quando<FRM__NUOD>(f =>
+			{
+				f.edCodditt.Text = strCodice;
+				(strCodice == null ? f.cmdAnnulla : f.cmdOk).PerformClick();
+			});
+		}
+
+		/// <summary>Picks the row with this code in the next zoom, or cancels it with null; aElenco gets the codes listed.</summary>
+		public static void Zoom(string strCodice, List<string> aElenco = null)
 		{
 			Quando<FRM__HLDI>(f =>
 			{
 				foreach (DataGridViewRow r in f.grZoom.Rows)
+				{
+					if (aElenco != null) aElenco.Add(Convert.ToString(r.Cells[0].Value));
 					if (Convert.ToString(r.Cells[0].Value) == strCodice) f.grZoom.CurrentCell = r.Cells[0];
+				}
 				(strCodice == null ? f.cmdAnnulla : f.cmdOk).PerformClick();
 			});
 		}

@@ -25,13 +25,6 @@ namespace SytaVan.Tests
 			}
 		}
 
-		private static FRM__ANAZ ApriAcme(Ambiente env)
-		{
-			env.DittaAcme();
-			Ambiente.Zoom("ACME");
-			return env.Avvia<FRM__ANAZ>();
-		}
-
 		private static object Valore(FRM__ANAZ frm, string strColonna)
 		{
 			return frm.dsAnaz.Tables["TABANAZ"].Rows[0][strColonna];
@@ -49,7 +42,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 5;
 				env.App.Input.Enqueue("");
 				frm.cmdVariaNatgiu.PerformClick();
@@ -70,7 +63,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				env.App.Esegui("INSERT INTO ANADITVA VALUES ('ACME', 'A', @p0, @p1, NULL, '620100', 'Software')", new DateTime(2020, 1, 1), new DateTime(2099, 12, 31));
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_codattx.Text = "692000";
 				frm.edTb_descatt.Text = "Consulenza";
 				env.App.Input.Enqueue("01/07/2024");
@@ -87,7 +80,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.cbTb_azpersfg.SelectedValue = "F";
 				frm.edTb_azcognome.Text = "Rossi";
 				frm.edTb_aznome.Text = "Mario";
@@ -125,7 +118,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azcodf.Text = "RSSMRA80A01H501X";
 				frm.tlbRitornaCodFisc.PerformClick();
 				frm.edTb_azcodf.Text = "RSSMRA80";
@@ -140,17 +133,13 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				env.App.Risposte.Enqueue(DialogResult.Yes);
 				frm.tlbAggRiclassif.PerformClick();
 				Assert.Equal("INFO Aggiornamento collegamenti Riclassificazione terminato.", env.App.Messaggi.Last());
 				Assert.Equal(new object[] { 1401L, 2401L }, env.App.ApriQuery("SELECT ar_codmast FROM ANAZRICL ORDER BY 1").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
 
-				Ambiente.Quando<FRM__NUOD>(f =>
-				{
-					f.edCodditt.Text = "NEW1";
-					f.cmdOk.PerformClick();
-				});
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.tlbAggRiclassif_ItemClick(null, null);
 				Assert.Equal("INFO Funzione utilizzabile solo in modifica di anagrafica ditta", env.App.Messaggi.Last());
@@ -162,7 +151,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 2;
 				frm.OpenFileDialog1 = new DialogoFile(Immagine(env, "logo.png", 320, 200, ImageFormat.Png));
 				frm.cmdSelImmagine.PerformClick();
@@ -180,7 +169,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 2;
 				Directory.CreateDirectory(env.App.ImgDir);
 				File.WriteAllText(Path.Combine(env.App.ImgDir, "logo.png"), "");
@@ -197,7 +186,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 2;
 				frm.OpenFileDialog1 = new DialogoFile(Immagine(env, "grande.bmp", 400, 400, ImageFormat.Bmp));
 				frm.cmdSelImmagine.PerformClick();
@@ -214,7 +203,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Assert.Equal(Color.FromArgb(255, 0, 0), frm.cbTb_color.Color);
 				frm.cbTb_color.Color = Color.FromArgb(10, 20, 30);
 				Assert.Equal("10,20,30", Valore(frm, "tb_color"));
@@ -228,7 +217,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.cbTb_azpersfg.SelectedValue = "F";
 				Assert.True(frm.edTb_azcognome.Enabled && frm.edTb_aznome.Enabled && frm.cbTb_sesso.Enabled && frm.ckTb_azsolo740.Enabled);
 				Assert.Equal("M", Valore(frm, "tb_sesso"));
@@ -254,7 +243,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tlbGuida.PerformClick();
 				Message msg = Message.Create(frm.edTb_azrags1.Handle, 0x100, (IntPtr)Keys.F1, IntPtr.Zero);
 				frm.edTb_azrags1.PreProcessMessage(ref msg);

@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Collections.Generic;
 using Xunit;
 
 namespace SytaVan.Tests
@@ -6,19 +6,12 @@ namespace SytaVan.Tests
 	/// <summary>Jobs 9, 10 and 14: coded fields, zooms, the legal-form and activity history.</summary>
 	public class CodiciTests
 	{
-		private static FRM__ANAZ ApriAcme(Ambiente env)
-		{
-			env.DittaAcme();
-			Ambiente.Zoom("ACME");
-			return env.Avvia<FRM__ANAZ>();
-		}
-
 		[Fact]
 		public void AKnownCodeShowsItsDescriptionAfterEditing()
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Assert.Equal("Piano dei conti standard", frm.lbXx_azcodpcon.Text);
 				Assert.Equal("Esercizio 2025", frm.lbXx_escomp.Text);
 				frm.tsAnaz.SelectedTabPageIndex = 5;
@@ -36,7 +29,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azcodcomu.Focus();
 				frm.edTb_azcodcomu.Text = "Z999";
 				frm.ValidaLastControl();
@@ -52,7 +45,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azcitta.Focus();
 				Ambiente.Zoom("H501");
 				frm.tlbZoom.PerformClick();
@@ -66,17 +59,12 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azcodabi.Text = "2008";
 				frm.tsAnaz.SelectedTabPageIndex = 4;
 				frm.edTb_azcodcab.Focus();
-				string[] aCodici = null;
-				Ambiente.Quando<FRM__HLDI>(f =>
-				{
-					aCodici = f.grZoom.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray();
-					f.grZoom.CurrentCell = f.grZoom.Rows[1].Cells[0];
-					f.cmdOk.PerformClick();
-				});
+				List<string> aCodici = new List<string>();
+				Ambiente.Zoom("3201", aCodici);
 				frm.tlbZoom.PerformClick();
 				Assert.Equal(new[] { "1602", "3201" }, aCodici);
 				Assert.Equal(3201L, frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodcab"]);
@@ -89,16 +77,11 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 3;
 				frm.edTb_masfor_1.Focus();
-				string[] aCodici = null;
-				Ambiente.Quando<FRM__HLDI>(f =>
-				{
-					aCodici = f.grZoom.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray();
-					f.grZoom.CurrentCell = f.grZoom.Rows[1].Cells[0];
-					f.cmdOk.PerformClick();
-				});
+				List<string> aCodici = new List<string>();
+				Ambiente.Zoom("2401", aCodici);
 				frm.tlbZoom.PerformClick();
 				frm.ValidaLastControl();
 				Assert.Equal(new[] { "1401", "2401" }, aCodici);
@@ -112,7 +95,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tsAnaz.SelectedTabPageIndex = 5;
 				frm.edTb_natura.Focus();
 				Ambiente.Zoom("5");
@@ -126,20 +109,16 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
-				bool bAperto = false;
-				Ambiente.Quando<FRM__HLDI>(f =>
-				{
-					bAperto = true;
-					f.cmdAnnulla.PerformClick();
-				});
+				FRM__ANAZ frm = env.ApriAcme();
+				List<string> aElenco = new List<string>();
+				Ambiente.Zoom(null, aElenco);
 				frm.tsAnaz.SelectedTabPageIndex = 3;
 				frm.edTb_escomp.Focus();
 				frm.tlbZoom.PerformClick();
 				frm.edTb_escompp.Focus();
 				frm.tlbZoom.PerformClick();
 				Ambiente.Pompa();
-				Assert.False(bAperto);
+				Assert.Empty(aElenco);
 			}
 		}
 
@@ -150,7 +129,7 @@ namespace SytaVan.Tests
 			{
 				env.App.Esegui("INSERT INTO ANADITVA VALUES ('ACME', 'N', @p0, @p1, 3, NULL, NULL), ('ACME', 'A', @p0, @p2, NULL, '620100', 'Software')",
 					new System.DateTime(2020, 1, 1), new System.DateTime(2022, 12, 31), new System.DateTime(2099, 12, 31));
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.tlbVisVarNatGiu.PerformClick();
 				frm.tlbVisVarAttivit.PerformClick();
 				Assert.Contains("01/01/2020     31/12/2022     3     Società a responsabilità limitata\r\n", env.App.Messaggi[0]);

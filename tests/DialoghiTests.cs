@@ -9,13 +9,6 @@ namespace SytaVan.Tests
 	/// <summary>Jobs 11, 12, 13, 16, 17, 18 and 19: the company's dialogs.</summary>
 	public class DialoghiTests
 	{
-		private static FRM__ANAZ ApriAcme(Ambiente env, string strPar = "")
-		{
-			env.DittaAcme();
-			Ambiente.Zoom("ACME");
-			return env.Avvia<FRM__ANAZ>(strPar);
-		}
-
 		/// <summary>Adds a row with these column values to the table of the dialog's grid.</summary>
 		private static void Aggiungi(FRM__GRID f, params object[] aValori)
 		{
@@ -51,7 +44,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Compila<FRM__ESCI>("tb_codesco", 2, "tb_desesco", "Esercizio 2026", "tb_dtinieser", new DateTime(2026, 1, 1), "tb_dtfieser", new DateTime(2026, 12, 31));
 				frm.tlbEscomp.PerformClick();
 				Salva(env, frm);
@@ -65,7 +58,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_escomp.Text = "";
 				frm.tlbIva.PerformClick();
 				frm.edTb_escomp.Text = "9";
@@ -80,7 +73,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				bool bAnnoLibero = false;
 				Ambiente.Quando<FRM__ANIV>(f =>
 				{
@@ -101,7 +94,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				env.App.Esegui("INSERT INTO TABATTI VALUES ('ACME', 2024, 1, 'Vendita'), ('ACME', 2023, 1, 'Vecchia')");
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				int nRighe = 0;
 				bool bAnnoLibero = true;
 				Ambiente.Quando<FRM__ANIV>(f =>
@@ -124,11 +117,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				Ambiente.Quando<FRM__NUOD>(f =>
-				{
-					f.edCodditt.Text = "NEW1";
-					f.cmdOk.PerformClick();
-				});
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.edTb_azcodpcon.Text = "STD";
 				Compila<FRM__ESCI>("tb_codesco", 1, "tb_dtfieser", new DateTime(2025, 12, 31));
@@ -160,11 +149,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				Ambiente.Quando<FRM__NUOD>(f =>
-				{
-					f.edCodditt.Text = "NEW1";
-					f.cmdOk.PerformClick();
-				});
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.tlbWizardDitta.PerformClick();
 				Assert.StartsWith("ERR Attenzione: la procedura non può essere avviata", env.App.Messaggi.Last());
@@ -180,7 +165,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Compila<FRM__DITO>("do_codoper", "mario", "do_accesso", "S");
 				frm.tlbAccessiOperat.PerformClick();
 				Compila<FRM__AMOD>("am_modulo", 1, "am_abilit", "S");
@@ -202,7 +187,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Assert.False(frm.tlbStudiDettEs.Enabled || frm.tlbStudiDettUP.Enabled || frm.tlbStudiAS.Enabled);
 				Compila<FRMCFDICE>("dd_anno", 2025, "dd_codice", "A1");
 				frm.tlbStudiDettEs_ItemClick(null, null);
@@ -220,7 +205,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Compila<FRM__ORGA>("og_codice", 1, "og_descr", "Amministrazione");
 				frm.tlbOrganizzazione.PerformClick();
 				Salva(env, frm);
@@ -233,7 +218,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Compila<FRM__DESD>("ul_indir", "Via Fisco 3");
 				frm.cmdDestdomf.PerformClick();
 				Assert.True(frm.ckDestdomf.Checked);
@@ -248,7 +233,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				Assert.True(frm.ckDestsedel.Checked);
 				Ambiente.Quando<FRM__DESD>(f =>
 				{
@@ -267,7 +252,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"] = 12;
 				bool bCancella = true;
 				Ambiente.Quando<FRM__DESD>(f =>
@@ -295,7 +280,7 @@ namespace SytaVan.Tests
 					oCorrente = ((DataRowView)f.grGriglia.CurrentRow.DataBoundItem)["ul_coddest"];
 					f.cmdOk.PerformClick();
 				});
-				ApriAcme(env, "ZOOMDESTDIVA;ACME;APRI;6");
+				env.ApriAcme("ZOOMDESTDIVA;ACME;APRI;6");
 				Assert.Equal(6L, oCorrente);
 			}
 		}

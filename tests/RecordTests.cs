@@ -6,29 +6,13 @@ namespace SytaVan.Tests
 	/// <summary>Jobs 3 to 6 and 8: new, save, delete, restore, the entity's messages.</summary>
 	public class RecordTests
 	{
-		private static FRM__ANAZ ApriAcme(Ambiente env)
-		{
-			env.DittaAcme();
-			Ambiente.Zoom("ACME");
-			return env.Avvia<FRM__ANAZ>();
-		}
-
-		private static void NuovaDitta(string strCodice)
-		{
-			Ambiente.Quando<FRM__NUOD>(f =>
-			{
-				f.edCodditt.Text = strCodice;
-				(strCodice == null ? f.cmdAnnulla : f.cmdOk).PerformClick();
-			});
-		}
-
 		[Fact]
 		public void NewCreatesTheCompanyWithItsDefaults()
 		{
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				NuovaDitta("NEW1");
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				Assert.Single(env.App.Messaggi);
 				Assert.StartsWith("INFO Attenzione: per avviare la procedura guidata", env.App.Messaggi[0]);
@@ -46,7 +30,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				NuovaDitta(null);
+				Ambiente.NuovaDitta(null);
 				frm.tlbNuovo.PerformClick();
 				Assert.False(frm.tsAnaz.Visible);
 				Assert.Empty(env.App.Messaggi);
@@ -58,8 +42,8 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
-				NuovaDitta("ACME");
+				FRM__ANAZ frm = env.ApriAcme();
+				Ambiente.NuovaDitta("ACME");
 				frm.tlbNuovo.PerformClick();
 				Assert.Equal(new[] { "ERR Il codice ditta ACME esiste già" }, env.App.Messaggi);
 				Assert.False(frm.tsAnaz.Visible);
@@ -72,7 +56,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				NuovaDitta("NEW1");
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.edTb_azcodcomu.Text = "H501";
 				frm.edTb_azrags1.Focus();
@@ -97,7 +81,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azrags1.Focus();
 				frm.ValidaLastControl();
 				frm.tlbSalva.PerformClick();
@@ -110,7 +94,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azindir.Text = "Via Verdi 2";
 				env.App.Risposte.Enqueue(DialogResult.No);
 				frm.tlbSalva.PerformClick();
@@ -125,7 +109,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azindir.Text = "Via Verdi 2";
 				env.App.Risposte.Enqueue(DialogResult.Cancel);
 				frm.tlbEsci.PerformClick();
@@ -145,7 +129,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				NuovaDitta("NEW1");
+				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.tlbCancella_ItemClick(frm.tlbCancella, null);
 				Assert.Equal("INFO La ditta non è mai stato salvata. Eventualmente ripristinare", env.App.Messaggi[1]);
@@ -158,7 +142,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				env.App.Risposte.Enqueue(DialogResult.Yes);
 				env.App.Input.Enqueue("sbagliata");
 				frm.tlbCancella.PerformClick();
@@ -174,7 +158,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				env.App.Esegui("INSERT INTO SETTBUS VALUES ('BS--ANAZ', 'OPZIONI', '.', 'PWDCancellazione', 'segreta')");
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				env.App.Risposte.Enqueue(DialogResult.Yes);
 				env.App.Input.Enqueue("segreta");
 				frm.tlbCancella.PerformClick();
@@ -189,7 +173,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				env.App.Risposte.Enqueue(DialogResult.No);
 				frm.tlbCancella.PerformClick();
 				Assert.Single(env.App.Messaggi);
@@ -202,7 +186,7 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = ApriAcme(env);
+				FRM__ANAZ frm = env.ApriAcme();
 				frm.edTb_azindir.Text = "Via Verdi 2";
 				env.App.Risposte.Enqueue(DialogResult.No);
 				frm.tlbRipristina.PerformClick();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Xunit;
@@ -50,16 +51,12 @@ namespace SytaVan.Tests
 				env.DittaAcme();
 				env.App.Ditta = "ACME";
 				FRM__ANAZ_F frm = env.Avvia<FRM__ANAZ_F>();
-				bool bAperto = false;
-				Ambiente.Quando<FRM__HLDI>(f =>
-				{
-					bAperto = true;
-					f.cmdAnnulla.PerformClick();
-				});
+				List<string> aElenco = new List<string>();
+				Ambiente.Zoom(null, aElenco);
 				frm.tsAnaz.SelectedTabPageIndex = 3;
 				frm.edTb_escomp.Focus();
 				frm.NTSCallStandardZoom();
-				Assert.False(bAperto);
+				Assert.Empty(aElenco);
 
 				frm.edTb_azrags1.Text = "Altra";
 				env.App.Risposte.Enqueue(DialogResult.Yes);
