@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -20,6 +21,9 @@ namespace SytaVan
 		public string NTSFormat;
 		/// <summary>Its binding to a column, when bound.</summary>
 		public NTSBinding oBinding;
+		/// <summary>The smallest and largest value it takes, when it has a range.</summary>
+		protected IComparable oMin;
+		protected IComparable oMax;
 		private string strValoreIniziale = "";
 
 		public string NTSDbField { get; set; } = "";
@@ -65,17 +69,38 @@ namespace SytaVan
 			if (oBinding != null) oBinding.Scrivi();
 		}
 
-		/// <summary>A code that is not in its lookup table is refused: message, and the text it had.</summary>
+		/// <summary>The value of the text, to compare with the range; null when it has none.</summary>
+		protected virtual IComparable Valore()
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// A value out of its range, or a code that is not in its lookup table, is refused: message,
+		/// and the text it had.
+		/// </summary>
 		protected override void OnValidating(CancelEventArgs e)
 		{
 			base.OnValidating(e);
 			string strCodice = Text.Trim();
 			string strDescr = "";
+			IComparable oVal = Valore();
+			if (oVal != null && oMin != null && (oVal.CompareTo(oMin) < 0 || oVal.CompareTo(oMax) > 0))
+			{
+				oMenu.App.MsgBoxErr(NTSCaption + ": valore non compreso tra " + Formato(oMin) + " e " + Formato(oMax));
+				NTSTextDB = strValoreIniziale;
+				return;
+			}
 			if (NTSTabe == 0 || strCodice == "" || strCodice == "0" || strCodice == strValoreIniziale.Trim()) return;
 			FRM__CHIL frm = FindForm() as FRM__CHIL;
 			if (oMenu.oCleComm.ValCodice(NTSTabe, strCodice, frm == null ? "" : frm.DittaCorrente, ref strDescr)) return;
 			oMenu.App.MsgBoxErr(NTSCaption + ": codice " + strCodice + " inesistente");
 			NTSTextDB = strValoreIniziale;
+		}
+
+		private static string Formato(IComparable oVal)
+		{
+			return oVal is DateTime ? ((DateTime)oVal).ToShortDateString() : oVal.ToString();
 		}
 	}
 
@@ -105,6 +130,18 @@ namespace SytaVan
 		{
 			NTSSetParamBase(ref Menu, strCaption, 0);
 			NTSFormat = strFormat;
+			if (nLen > 0) MaxLength = nLen;
+			if (dMin != dMax)
+			{
+				oMin = dMin;
+				oMax = dMax;
+			}
+		}
+
+		protected override IComparable Valore()
+		{
+			decimal d;
+			return decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out d) ? (IComparable)d : null;
 		}
 
 		public void NTSSetParamTabe(ref CLE__MENU Menu, string strCaption, int nTabe)
@@ -122,6 +159,14 @@ namespace SytaVan
 		public void NTSSetParam(ref CLE__MENU Menu, string strCaption, bool bAllowEmpty, string strTipo, DateTime dtMin, DateTime dtMax)
 		{
 			NTSSetParamBase(ref Menu, strCaption, 0);
+			oMin = dtMin;
+			oMax = dtMax;
+		}
+
+		protected override IComparable Valore()
+		{
+			DateTime dt;
+			return DateTime.TryParse(Text, out dt) ? (IComparable)dt.Date : null;
 		}
 	}
 

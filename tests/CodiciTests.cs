@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Xunit;
 
@@ -37,6 +38,21 @@ namespace SytaVan.Tests
 				Assert.Equal("F205", frm.edTb_azcodcomu.Text);
 				Assert.Equal("F205", frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodcomu"]);
 				Assert.Equal("Milano", frm.lbXx_azcodcomu.Text);
+			}
+		}
+
+		[Fact]
+		public void AValueOutOfItsRangeIsRefused()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = env.ApriAcme();
+				frm.tsAnaz.SelectedTabPageIndex = 3;
+				frm.edTb_mesech.Focus();
+				frm.edTb_mesech.Text = "13";
+				frm.ValidaLastControl();
+				Assert.Equal(new[] { "ERR Mese di chiusura esercizio: valore non compreso tra 1 e 12" }, env.App.Messaggi);
+				Assert.Equal(DBNull.Value, frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_mesech"]);
 			}
 		}
 
