@@ -193,12 +193,11 @@ namespace SytaVan
 			}
 		}
 
-		/// <summary>Drops the pending changes: the company's data is read again as stored.</summary>
+		/// <summary>Drops the pending changes: a stored company is read again, a new one goes back to its defaults.</summary>
 		public bool Ripristina()
 		{
-			Carica(strDitta);
+			if (bNew) dsShared.RejectChanges(); else Carica(strDitta);
 			bHasChanges = false;
-			bNew = false;
 			return true;
 		}
 

@@ -26,6 +26,7 @@ namespace SytaVan
 			dtt = (DataTable)dc.DataSource;
 			dtt.ColumnChanged += dtt_ColumnChanged;
 			dc.ListChanged += dc_ListChanged;
+			dtt.RowChanged += dtt_RowChanged;
 			if (ctrl is NTSTextBox)
 			{
 				ctrl.TextChanged += Ctrl_TextChanged;
@@ -46,6 +47,7 @@ namespace SytaVan
 		{
 			dtt.ColumnChanged -= dtt_ColumnChanged;
 			dc.ListChanged -= dc_ListChanged;
+			dtt.RowChanged -= dtt_RowChanged;
 			oCtrl.TextChanged -= Ctrl_TextChanged;
 			oCtrl.Validated -= Ctrl_Changed;
 			if (oCtrl is ComboBox) ((ComboBox)oCtrl).SelectedValueChanged -= Ctrl_Changed;
@@ -62,6 +64,12 @@ namespace SytaVan
 		private void dc_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
 		{
 			if (!bInCorso && (e.ListChangedType == System.ComponentModel.ListChangedType.Reset || e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) Leggi();
+		}
+
+		/// <summary>A row whose changes are dropped is shown again.</summary>
+		private void dtt_RowChanged(object sender, DataRowChangeEventArgs e)
+		{
+			if (e.Action == DataRowAction.Rollback && e.Row == Riga) Leggi();
 		}
 
 		private void Ctrl_TextChanged(object sender, EventArgs e)

@@ -105,6 +105,24 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
+		public void SaveNoOnANewCompanyGoesBackToItsDefaults()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
+				Ambiente.NuovaDitta("NEW1");
+				frm.tlbNuovo.PerformClick();
+				frm.edTb_azrags1.Text = "Nuova spa";
+				env.App.Risposte.Enqueue(DialogResult.No);
+				frm.tlbSalva.PerformClick();
+				Assert.Equal("", frm.edTb_azrags1.Text);
+				Assert.Equal("G", frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azpersfg"]);
+				Assert.Equal(2, env.App.Messaggi.Count);
+				Assert.Empty(env.App.ApriQuery("SELECT * FROM TABANAZ").Rows);
+			}
+		}
+
+		[Fact]
 		public void ClosingWithChangesAsksAndCancelKeepsTheWindowOpen()
 		{
 			using (Ambiente env = new Ambiente())
