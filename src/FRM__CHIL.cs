@@ -95,8 +95,9 @@ namespace SytaVan
 		/// <summary>Removes the bindings of the controls in ctrl.</summary>
 		public void NTSFormClearDataBinding(Control ctrl)
 		{
-			foreach (NTSBinding b in aBinding.FindAll(b => ctrl == b.oCtrl || ctrl.Contains(b.oCtrl))) b.Stacca();
-			aBinding.RemoveAll(b => ctrl == b.oCtrl || ctrl.Contains(b.oCtrl));
+			List<NTSBinding> aStaccati = aBinding.FindAll(b => ctrl == b.oCtrl || ctrl.Contains(b.oCtrl));
+			aStaccati.ForEach(b => b.Stacca());
+			aBinding.RemoveAll(aStaccati.Contains);
 		}
 
 		/// <summary>Binds every control in ctrl with an NTSDbField ("TABLE.column") to that column of the current row of dc.</summary>
