@@ -124,14 +124,8 @@ namespace SytaVan
 		{
 			string strCodice = CLN__STD.NTSCStr(oCodice).Trim();
 			string strDescr = "";
-			string[] t = CLE__COMM.Tabelle[nTabe];
 			if (strCodice == "" || strCodice == "0") return "";
-			if (t.Length > 3)
-			{
-				DataRow dtr = dsShared.Tables[t[0]].Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[t[1]].ToString() == strCodice);
-				return dtr == null ? "" : dtr[t[2]].ToString();
-			}
-			oCleComm.ValCodice(nTabe, strCodice, strDitta, ref strDescr);
+			oCleComm.ValCodice(nTabe, strCodice, strDitta, ref strDescr, dsShared);
 			return strDescr;
 		}
 

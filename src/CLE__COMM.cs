@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace SytaVan
 {
@@ -46,10 +47,19 @@ namespace SytaVan
 			return oApp.ApriQuery("SELECT " + t[1] + ", " + t[2] + " FROM " + t[0] + (t.Length > 3 ? " WHERE codditt = @p0" : "") + " ORDER BY " + t[1], strDitta);
 		}
 
-		/// <summary>True when the code is in the table; strDescr gets its description.</summary>
-		public bool ValCodice(int nTabe, string strCodice, string strDitta, ref string strDescr)
+		/// <summary>
+		/// True when the code is in the table; strDescr gets its description. A table of the
+		/// company is read from dsDitta when given: the company's rows, saved or not.
+		/// </summary>
+		public bool ValCodice(int nTabe, string strCodice, string strDitta, ref string strDescr, DataSet dsDitta = null)
 		{
 			string[] t = Tabelle[nTabe];
+			if (t.Length > 3 && dsDitta != null)
+			{
+				DataRow dtr = dsDitta.Tables[t[0]].Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && r[t[1]].ToString() == strCodice);
+				if (dtr != null) strDescr = dtr[t[2]].ToString();
+				return dtr != null;
+			}
 			DataTable dtt = oApp.ApriQuery("SELECT " + t[2] + " FROM " + t[0] + " WHERE " + t[1] + " = @p0" + (t.Length > 3 ? " AND codditt = @p1" : ""), strCodice, strDitta);
 			if (dtt.Rows.Count == 0) return false;
 			strDescr = dtt.Rows[0][0].ToString();

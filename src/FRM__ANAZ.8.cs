@@ -71,6 +71,8 @@ namespace SytaVan
 			DialogResult uscita;
 			object oThis = this;
 			try {
+				// An edit still in the focused field counts as a pending edit.
+				ValidaLastControl();
 				// With no pending edits restore reloads at once without asking.
 				if (!(oCleAnaz.bHasChanges))
 				{

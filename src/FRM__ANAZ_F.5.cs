@@ -310,7 +310,9 @@ namespace SytaVan
 			object oThis = this;
 			try
 			{
-				// An internal call (sender null) restores without asking.
+				// An internal call (sender null) restores without asking; an edit still in the
+				// focused field counts.
+				ValidaLastControl();
 				if (oCleAnaz.bHasChanges && sender != null &&
 					oApp.MsgBoxInfoYesNo_DefYes(oApp.Tr(ref oThis, 128271029890194656L, "Ripristinare le modifiche apportate?")) == DialogResult.No)
 					return;

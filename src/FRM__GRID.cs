@@ -24,11 +24,6 @@ namespace SytaVan
 			cmdOk = new NTSButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(10, 8) };
 			cmdNuovo = new NTSButton { Text = "Nuova riga", Location = new Point(95, 8) };
 			cmdNuovo.Click += (s, e) => NuovaRiga();
-			grGriglia.UserDeletingRow += (s, e) =>
-			{
-				e.Cancel = true;
-				((DataRowView)e.Row.DataBoundItem).Delete();
-			};
 			pnTop = new NTSPanel { Dock = DockStyle.Top, Height = 36, Visible = false };
 			NTSPanel pnBottom = new NTSPanel { Dock = DockStyle.Bottom, Height = 40 };
 			pnBottom.Controls.AddRange(new Control[] { cmdOk, cmdNuovo });
@@ -87,6 +82,13 @@ namespace SytaVan
 			grGriglia.EndEdit();
 			if (grGriglia.DataSource != null) BindingContext[grGriglia.DataSource].EndCurrentEdit();
 			base.OnFormClosing(e);
+		}
+
+		/// <summary>The grid lets go of the table, which other dialogs show after it.</summary>
+		protected override void OnFormClosed(FormClosedEventArgs e)
+		{
+			base.OnFormClosed(e);
+			grGriglia.DataSource = null;
 		}
 	}
 }

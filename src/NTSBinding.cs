@@ -15,7 +15,8 @@ namespace SytaVan
 		public readonly Control oCtrl;
 		private readonly BindingSource dc;
 		private readonly string strColonna;
-		private readonly DataTable dtt;
+		/// <summary>The table of the bound column.</summary>
+		public readonly DataTable dtt;
 		private bool bInCorso;
 
 		public NTSBinding(Control ctrl, BindingSource dcIn, string strField)

@@ -77,7 +77,7 @@ namespace SytaVan
 
 		/// <summary>
 		/// A value out of its range, or a code that is not in its lookup table, is refused: message,
-		/// and the text it had.
+		/// and the text it had. A table of the company is looked up in the bound row's DataSet.
 		/// </summary>
 		protected override void OnValidating(CancelEventArgs e)
 		{
@@ -93,7 +93,7 @@ namespace SytaVan
 			}
 			if (NTSTabe == 0 || strCodice == "" || strCodice == "0" || strCodice == strValoreIniziale.Trim()) return;
 			FRM__CHIL frm = FindForm() as FRM__CHIL;
-			if (oMenu.oCleComm.ValCodice(NTSTabe, strCodice, frm == null ? "" : frm.DittaCorrente, ref strDescr)) return;
+			if (oMenu.oCleComm.ValCodice(NTSTabe, strCodice, frm == null ? "" : frm.DittaCorrente, ref strDescr, oBinding == null ? null : oBinding.dtt.DataSet)) return;
 			oMenu.App.MsgBoxErr(NTSCaption + ": codice " + strCodice + " inesistente");
 			NTSTextDB = strValoreIniziale;
 		}

@@ -13,7 +13,12 @@ namespace SytaVan
 		public static void Main(string[] args)
 		{
 			Application.EnableVisualStyles();
-			CLE__APP oApp = new CLE__APP();
+			Avvia(new CLE__APP(), args);
+		}
+
+		/// <summary>Opens the window on oApp and runs it until it closes; a window already closed at its start ends the program.</summary>
+		public static void Avvia(CLE__APP oApp, string[] args)
+		{
 			CLE__MENU oMenu = new CLE__MENU(oApp);
 			string strNamespace = "SytaVan";
 			string strForm = args.Length > 0 ? args[0] : "FRM__ANAZ";
@@ -22,7 +27,7 @@ namespace SytaVan
 			string strParExtra = "";
 			CLE__CLDP oParam = null;
 			Form frm = oMenu.RunChild(ref strNamespace, ref strForm, ref strPar, oApp.Ditta, "", ref strDll, ref oParam, ref strParExtra, false, true);
-			if (frm != null) Application.Run(frm);
+			if (frm != null && !frm.IsDisposed) Application.Run(frm);
 		}
 	}
 }

@@ -38,14 +38,14 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void CancellingTheCompanyZoomAtStartClosesTheWindow()
+		public void CancellingTheCompanyZoomAtStartEndsTheProgramQuietly()
 		{
 			using (Ambiente env = new Ambiente())
 			{
 				env.DittaAcme();
 				Ambiente.Zoom(null);
-				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
-				Assert.True(frm.IsDisposed || !frm.Visible);
+				Program.Avvia(env.App, new string[0]);
+				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FRM__ANAZ);
 			}
 		}
 

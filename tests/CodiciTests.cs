@@ -42,6 +42,24 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
+		public void AFiscalYearNotYetSavedIsAcceptedAndOneOfNoneIsRefused()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = env.ApriAcme();
+				frm.dsAnaz.Tables["TABESCO"].Rows.Add("ACME", 2, "Esercizio 2026");
+				frm.tsAnaz.SelectedTabPageIndex = 3;
+				frm.edTb_escomp.Focus();
+				frm.edTb_escomp.Text = "2";
+				frm.edTb_escompp.Focus();
+				frm.edTb_escompp.Text = "9";
+				frm.ValidaLastControl();
+				Assert.Equal(new[] { "ERR Esercizio precedente: codice 9 inesistente" }, env.App.Messaggi);
+				Assert.Equal("Esercizio 2026", frm.lbXx_escomp.Text);
+			}
+		}
+
+		[Fact]
 		public void AValueOutOfItsRangeIsRefused()
 		{
 			using (Ambiente env = new Ambiente())

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,6 +51,46 @@ namespace SytaVan.Tests
 				Salva(env, frm);
 				Assert.Equal(2, Righe(env, "SELECT * FROM TABESCO WHERE codditt = 'ACME'"));
 				Assert.Equal(new[] { "ASK Confermi il salvataggio?" }, env.App.Messaggi);
+			}
+		}
+
+		/// <summary>Selects the row and presses Delete in the dialog's grid, as the keyboard does; the rows left.</summary>
+		private static int Canc(FRM__GRID f, int nRiga)
+		{
+			f.grGriglia.Rows[nRiga].Selected = true;
+			typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.grGriglia, new object[] { new KeyEventArgs(Keys.Delete) });
+			return f.grGriglia.Rows.Count;
+		}
+
+		[Fact]
+		public void TheDeleteKeyRemovesTheSelectedRowUnlessDeleteIsOff()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = env.ApriAcme();
+				Compila<FRM__ESCI>("tb_codesco", 2, "tb_dtfieser", new DateTime(2026, 12, 31));
+				frm.tlbEscomp.PerformClick();
+				Salva(env, frm);
+				int nRighe = 0;
+				Ambiente.Quando<FRM__ESCI>(f =>
+				{
+					nRighe = Canc(f, 1);
+					f.cmdOk.PerformClick();
+				});
+				frm.tlbEscomp.PerformClick();
+				Salva(env, frm);
+				Assert.Equal(1, nRighe);
+				Assert.Equal(1, Righe(env, "SELECT * FROM TABESCO"));
+
+				frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"] = 12;
+				Ambiente.Quando<FRM__DESD>(f =>
+				{
+					nRighe = Canc(f, 0);
+					f.cmdOk.PerformClick();
+				});
+				frm.cmdDestsedel.PerformClick();
+				Assert.Equal(1, nRighe);
+				Assert.True(frm.ckDestsedel.Checked);
 			}
 		}
 
@@ -120,6 +161,8 @@ namespace SytaVan.Tests
 				Ambiente.NuovaDitta("NEW1");
 				frm.tlbNuovo.PerformClick();
 				frm.edTb_azcodpcon.Text = "STD";
+				frm.tsAnaz.SelectedTabPageIndex = 3;
+				frm.edTb_escomp.Focus();
 				Compila<FRM__ESCI>("tb_codesco", 1, "tb_dtfieser", new DateTime(2025, 12, 31));
 				Ambiente.Quando<FRM__ANIV>(f1 =>
 				{
@@ -140,6 +183,8 @@ namespace SytaVan.Tests
 				Assert.Equal(1L, frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_escomp"]);
 				Assert.Single(frm.dsAnaz.Tables["TABDURI"].Select("tb_anno = 2025"));
 				Assert.Equal(1, frm.dsAnaz.Tables["DAPA"].Rows.Count);
+				Salva(env, frm);
+				Assert.Equal(1L, env.App.ApriQuery("SELECT tb_escomp FROM TABANAZ").Rows[0][0]);
 			}
 		}
 

@@ -95,6 +95,7 @@ namespace SytaVan.Tests
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.ApriAcme();
+				frm.edTb_azindir.Focus();
 				frm.edTb_azindir.Text = "Via Verdi 2";
 				env.App.Risposte.Enqueue(DialogResult.No);
 				frm.tlbSalva.PerformClick();
@@ -200,11 +201,12 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void RestoreAsksAndYesDropsTheChangesAndEmptiesTheWindow()
+		public void RestoreAsksEvenForAnEditInTheFocusedFieldAndYesDropsIt()
 		{
 			using (Ambiente env = new Ambiente())
 			{
 				FRM__ANAZ frm = env.ApriAcme();
+				frm.edTb_azindir.Focus();
 				frm.edTb_azindir.Text = "Via Verdi 2";
 				env.App.Risposte.Enqueue(DialogResult.No);
 				frm.tlbRipristina.PerformClick();

@@ -58,9 +58,11 @@ namespace SytaVan.Tests
 				frm.NTSCallStandardZoom();
 				Assert.Empty(aElenco);
 
+				frm.edTb_azrags1.Focus();
 				frm.edTb_azrags1.Text = "Altra";
 				env.App.Risposte.Enqueue(DialogResult.Yes);
 				frm.tlbRipristina.PerformClick();
+				Assert.Equal(new[] { "ASK Ripristinare le modifiche apportate?" }, env.App.Messaggi);
 				Assert.False(frm.tsAnaz.Visible);
 				Assert.Equal("Acme srl", frm.dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azrags1"]);
 			}
