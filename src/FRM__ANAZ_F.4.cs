@@ -83,7 +83,12 @@ namespace SytaVan
 			get { return _cmdSelImmagine; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _cmdSelImmagine = value; }
+			set
+			{
+				if (_cmdSelImmagine != null) _cmdSelImmagine.Click -= cmdSelImmagine_Click;
+				_cmdSelImmagine = value;
+				if (_cmdSelImmagine != null) _cmdSelImmagine.Click += cmdSelImmagine_Click;
+			}
 		}
 
 		public virtual NTSLabel lbTb_imagename
@@ -128,7 +133,12 @@ namespace SytaVan
 			get { return _cmdDelImmagine; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _cmdDelImmagine = value; }
+			set
+			{
+				if (_cmdDelImmagine != null) _cmdDelImmagine.Click -= cmdDelImmagine_Click;
+				_cmdDelImmagine = value;
+				if (_cmdDelImmagine != null) _cmdDelImmagine.Click += cmdDelImmagine_Click;
+			}
 		}
 
 		public virtual NTSBarManager NtsBarManager1
@@ -205,7 +215,12 @@ namespace SytaVan
 			get { return _tlbCancella; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbCancella = value; }
+			set
+			{
+				if (_tlbCancella != null) _tlbCancella.ItemClick -= tlbCancella_ItemClick;
+				_tlbCancella = value;
+				if (_tlbCancella != null) _tlbCancella.ItemClick += tlbCancella_ItemClick;
+			}
 		}
 
 		public virtual NTSBarButtonItem tlbRipristina
@@ -228,7 +243,12 @@ namespace SytaVan
 			get { return _tlbZoom; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbZoom = value; }
+			set
+			{
+				if (_tlbZoom != null) _tlbZoom.ItemClick -= tlbZoom_ItemClick;
+				_tlbZoom = value;
+				if (_tlbZoom != null) _tlbZoom.ItemClick += tlbZoom_ItemClick;
+			}
 		}
 
 		public virtual NTSBarButtonItem tlbApri
@@ -251,7 +271,12 @@ namespace SytaVan
 			get { return _tlbGuida; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbGuida = value; }
+			set
+			{
+				if (_tlbGuida != null) _tlbGuida.ItemClick -= tlbGuida_ItemClick;
+				_tlbGuida = value;
+				if (_tlbGuida != null) _tlbGuida.ItemClick += tlbGuida_ItemClick;
+			}
 		}
 
 		public virtual NTSBarButtonItem tlbEsci
@@ -260,7 +285,12 @@ namespace SytaVan
 			get { return _tlbEsci; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbEsci = value; }
+			set
+			{
+				if (_tlbEsci != null) _tlbEsci.ItemClick -= tlbEsci_ItemClick;
+				_tlbEsci = value;
+				if (_tlbEsci != null) _tlbEsci.ItemClick += tlbEsci_ItemClick;
+			}
 		}
 
 		public virtual NTSBarSubItem tlbStrumenti
@@ -323,7 +353,12 @@ namespace SytaVan
 			get { return _tlbCalcolaCodFisc; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbCalcolaCodFisc = value; }
+			set
+			{
+				if (_tlbCalcolaCodFisc != null) _tlbCalcolaCodFisc.ItemClick -= tlbCalcolaCodFisc_ItemClick;
+				_tlbCalcolaCodFisc = value;
+				if (_tlbCalcolaCodFisc != null) _tlbCalcolaCodFisc.ItemClick += tlbCalcolaCodFisc_ItemClick;
+			}
 		}
 
 		public virtual NTSBarMenuItem tlbRitornaCodFisc
@@ -332,7 +367,12 @@ namespace SytaVan
 			get { return _tlbRitornaCodFisc; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbRitornaCodFisc = value; }
+			set
+			{
+				if (_tlbRitornaCodFisc != null) _tlbRitornaCodFisc.ItemClick -= tlbRitornaCodFisc_ItemClick;
+				_tlbRitornaCodFisc = value;
+				if (_tlbRitornaCodFisc != null) _tlbRitornaCodFisc.ItemClick += tlbRitornaCodFisc_ItemClick;
+			}
 		}
 
 		public virtual NTSPanel pnTop
@@ -359,7 +399,12 @@ namespace SytaVan
 			get { return _tlbEscomp; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbEscomp = value; }
+			set
+			{
+				if (_tlbEscomp != null) _tlbEscomp.ItemClick -= tlbEscomp_ItemClick;
+				_tlbEscomp = value;
+				if (_tlbEscomp != null) _tlbEscomp.ItemClick += tlbEscomp_ItemClick;
+			}
 		}
 
 		public virtual NTSBarButtonItem tlbIva
@@ -368,7 +413,12 @@ namespace SytaVan
 			get { return _tlbIva; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbIva = value; }
+			set
+			{
+				if (_tlbIva != null) _tlbIva.ItemClick -= tlbIva_ItemClick;
+				_tlbIva = value;
+				if (_tlbIva != null) _tlbIva.ItemClick += tlbIva_ItemClick;
+			}
 		}
 
 		public virtual NTSBarMenuItem tlbDatiAggCont
@@ -377,7 +427,12 @@ namespace SytaVan
 			get { return _tlbDatiAggCont; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbDatiAggCont = value; }
+			set
+			{
+				if (_tlbDatiAggCont != null) _tlbDatiAggCont.ItemClick -= tlbDatiAggCont_ItemClick;
+				_tlbDatiAggCont = value;
+				if (_tlbDatiAggCont != null) _tlbDatiAggCont.ItemClick += tlbDatiAggCont_ItemClick;
+			}
 		}
 
 		public virtual NTSBarMenuItem tlbAggRiclassif
@@ -386,7 +441,12 @@ namespace SytaVan
 			get { return _tlbAggRiclassif; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode]
-			set { _tlbAggRiclassif = value; }
+			set
+			{
+				if (_tlbAggRiclassif != null) _tlbAggRiclassif.ItemClick -= tlbAggRiclassif_ItemClick;
+				_tlbAggRiclassif = value;
+				if (_tlbAggRiclassif != null) _tlbAggRiclassif.ItemClick += tlbAggRiclassif_ItemClick;
+			}
 		}
 
 		public virtual NTSTabControl tsAnaz

@@ -12,7 +12,7 @@ namespace SytaVan.Tests
 	public class CampiTests
 	{
 		/// <summary>The file dialog as a test answers it: the file given.</summary>
-		private class DialogoFile : NTSOpenFileDialog
+		internal class DialogoFile : NTSOpenFileDialog
 		{
 			private readonly string strFile;
 
@@ -30,7 +30,7 @@ namespace SytaVan.Tests
 			return frm.dsAnaz.Tables["TABANAZ"].Rows[0][strColonna];
 		}
 
-		private static string Immagine(Ambiente env, string strNome, int nLarghezza, int nAltezza, ImageFormat formato)
+		internal static string Immagine(Ambiente env, string strNome, int nLarghezza, int nAltezza, ImageFormat formato)
 		{
 			string strFile = Path.Combine(env.Dir, strNome);
 			using (Bitmap bmp = new Bitmap(nLarghezza, nAltezza)) bmp.Save(strFile, formato);
