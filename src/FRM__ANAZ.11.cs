@@ -10,14 +10,15 @@ using DevExpress.XtraEditors;
 
 namespace SytaVan
 {
-	public partial class FRM__ANAZ : FRM__CHIL
+	/// <summary>The report logo's file, picked in this window or in FRM__ANAZ_F.</summary>
+	public partial class FRM__CHIL
    {
         /// <summary>
         /// Returns true only when a file name has been stored in edTb_imagename; a cancelled
         /// dialog, an oversized file, a long name or a failed copy returns false and leaves the
         /// stored name unchanged.
         /// </summary>
-        public virtual bool ApriFile()
+        public bool ApriFile(NTSOpenFileDialog OpenFileDialog1, NTSTextBoxStr edTb_imagename)
 		{
 			bool bOk = false;
 			bool bFlagSovrascrivi = false;
@@ -188,6 +189,14 @@ namespace SytaVan
 			}
 			return bOk;
 
+		}
+	}
+
+	public partial class FRM__ANAZ : FRM__CHIL
+	{
+		public virtual bool ApriFile()
+		{
+			return ApriFile(OpenFileDialog1, edTb_imagename);
 		}
 
 		public virtual void cmdDelImmagine_Click( object sender,  EventArgs e)

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 
@@ -192,56 +190,13 @@ namespace SytaVan
 			}
 		}
 
-		/// <summary>
-		/// The report logo: an image of 500000 bytes at most (320x200 advised) with a name of 50
-		/// characters at most, copied into the image folder (as name_n when the name is taken); its
-		/// name is stored.
-		/// </summary>
+		/// <summary>The report logo, picked and copied into the image folder as FRM__ANAZ does.</summary>
 		public virtual void cmdSelImmagine_Click(object sender, EventArgs e)
 		{
-			object oThis = this;
 			try
 			{
-				OpenFileDialog1.CheckFileExists = true;
-				OpenFileDialog1.DefaultExt = "jpg";
-				OpenFileDialog1.Title = "Selezione immagine";
-				OpenFileDialog1.Filter = "Images (*.BMP;*.JPG;*.JPEG;*.PNG)|*.BMP;*.JPG;*.JPEG;*.PNG|All files (*.*)|*.*";
-				OpenFileDialog1.InitialDirectory = oApp.ImgDir;
-				OpenFileDialog1.FileName = "";
-				OpenFileDialog1.oMenu = oMenu;
-				OpenFileDialog1.ShowDialog();
-				string strFile = OpenFileDialog1.FileName.Trim();
-				if (strFile == "") return;
-				if (new FileInfo(strFile).Length > 500000)
-				{
-					oApp.MsgBoxInfo(oApp.Tr(ref oThis, 130143825578709539L, "Attenzione!\r\nIl file selezionato supera i 500 KB.\r\nSelezionare un file con minori dimensioni."));
-					return;
-				}
-				using (Image iImage = Image.FromFile(strFile))
-					if (iImage.Width != 320 || iImage.Height != 200)
-						oApp.MsgBoxInfo(oApp.Tr(ref oThis, 130143828133651395L, "Attenzione!\r\nLe dimensioni del file selezionato NON sono:\r\n . Altezza: 200\r\n . Larghezza: 320\r\nL\'immagine, nei reports, potrebbe essere visualizzata non correttamente."));
-				string strNome = Path.GetFileName(strFile);
-				if (strNome.Length > 50)
-				{
-					oApp.MsgBoxInfo(oApp.Tr(ref oThis, 130374521581617698L, "Attenzione!\r\nIl nome/estensione de file indicato non può surerare i 50 caratteri."));
-					return;
-				}
-				Directory.CreateDirectory(oApp.ImgDir);
-				if (Path.GetDirectoryName(strFile).ToUpper() != oApp.ImgDir.ToUpper())
-				{
-					string strCopia = Path.Combine(oApp.ImgDir, strNome);
-					for (int i = 1; File.Exists(strCopia) && i <= 1000; i++)
-						strCopia = Path.Combine(oApp.ImgDir, Path.GetFileNameWithoutExtension(strNome) + "_" + i + Path.GetExtension(strNome));
-					if (File.Exists(strCopia))
-					{
-						oApp.MsgBoxInfo(oApp.Tr(ref oThis, 130421312902636697L, "Attenzione!\r\nNon è possibile selezionare questo file."));
-						return;
-					}
-					File.Copy(strFile, strCopia);
-					strNome = Path.GetFileName(strCopia);
-				}
-				edTb_imagename.NTSTextDB = strNome;
-				oCleAnaz.bHasChanges = true;
+				ApriFile(OpenFileDialog1, edTb_imagename);
+				if (edTb_imagename.Text.Trim() != "") oCleAnaz.bHasChanges = true;
 			}
 			catch (Exception exc)
 			{

@@ -9,7 +9,7 @@ namespace SytaVan
 	/// Base of the program's windows: the context a window gets from the menu, the entity's messages,
 	/// data binding of the NTS controls, zooms, modal children and help (F1).
 	/// </summary>
-	public class FRM__CHIL : Form
+	public partial class FRM__CHIL : Form
 	{
 		public CLE__MENU oMenu;
 		public CLE__APP oApp;
