@@ -105,6 +105,8 @@ namespace SytaVan
 				if (oCtrl is ComboBox) ((ComboBox)oCtrl).SelectedValue = oVal is DBNull ? null : oVal;
 				else if (oCtrl is NTSCheckBox) ((NTSCheckBox)oCtrl).Checked = Convert.ToString(oVal) == ((NTSCheckBox)oCtrl).strValChecked;
 				else oCtrl.Text = Testo(oVal);
+				// A value shown from the row is the one the user starts from, even in the field being edited.
+				if (oCtrl is NTSTextBox) ((NTSTextBox)oCtrl).strValoreIniziale = oCtrl.Text;
 			}
 			finally
 			{

@@ -24,7 +24,7 @@ namespace SytaVan
 		/// <summary>The smallest and largest value it takes, when it has a range.</summary>
 		protected IComparable oMin;
 		protected IComparable oMax;
-		private string strValoreIniziale = "";
+		internal string strValoreIniziale = "";
 
 		public string NTSDbField { get; set; } = "";
 		public bool NTSForzaVisZoom { get; set; }

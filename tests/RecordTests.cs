@@ -188,6 +188,22 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
+		public void AfterDeletingExitClosesWithoutReportingTheDeletedValues()
+		{
+			using (Ambiente env = new Ambiente())
+			{
+				FRM__ANAZ frm = env.ApriAcme();
+				env.App.Risposte.Enqueue(DialogResult.Yes);
+				env.App.Input.Enqueue("nts");
+				frm.tlbCancella.PerformClick();
+				frm.tlbEsci.PerformClick();
+				Ambiente.Pompa();
+				Assert.Equal(2, env.App.Messaggi.Count);
+				Assert.True(frm.IsDisposed);
+			}
+		}
+
+		[Fact]
 		public void DeleteAnsweredNoKeepsTheCompany()
 		{
 			using (Ambiente env = new Ambiente())
