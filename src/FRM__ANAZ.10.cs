@@ -75,10 +75,9 @@ namespace SytaVan
 						}
 					}
 				}
-				// The Deleted rows from the loop above are still counted here, because
-				// AcceptChanges has not run on dsTemp. So a destination whose rows were all
-				// removed can still set the flag.
-				if (dsTemp.Tables["ANAZUL"].Rows.Count > 0)
+				// Select() leaves out the Deleted rows, which stay in Rows until AcceptChanges runs
+				// on dsTemp, so a destination whose rows were all removed clears the flag.
+				if (dsTemp.Tables["ANAZUL"].Select().Length > 0)
 				{
 					ckDestcorr.Checked = true;
 					dsAnaz.Tables["TABANAZ"].Rows[0]["tb_uldestcorr"] = oCleAnaz.lDestcorr;
@@ -638,7 +637,7 @@ namespace SytaVan
 				{
 					// Switching back to a natural person replaces the entity placeholder "S" with
 					// a real sex.
-					if (cbTb_sesso.SelectedValue == "S") cbTb_sesso.SelectedValue = "M";
+					if (CLN__STD.NTSCStr(cbTb_sesso.SelectedValue) == "S") cbTb_sesso.SelectedValue = "M";
 					//
 					GctlSetVisEnab(ckTb_azsolo740, false);
 					GctlSetVisEnab(edTb_azcognome, false);

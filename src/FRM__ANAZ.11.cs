@@ -71,6 +71,7 @@ namespace SytaVan
 					oThis = this;
 					oApp.MsgBoxInfo(oApp.Tr(ref oThis, 130143828133651395L, "Attenzione!" + "\r\n" + "Le dimensioni del file selezionato NON sono:" + "\r\n" + " . Altezza: 200" + "\r\n" + " . Larghezza: 320" + "\r\n" + "L'immagine, nei reports, potrebbe essere visualizzata non correttamente."));
 				}
+				iImage.Dispose();
 
 				//Inizio - Cerco il percorso e il nome del file
 				for (i = 1; i <= Strings.Len(OpenFileDialog1.FileName); i++)

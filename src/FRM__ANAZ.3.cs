@@ -992,10 +992,9 @@ namespace SytaVan {
 		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged -= ckAn_soggresi_CheckStateChanged;
 		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged -= ckAn_soggresi_CheckStateChanged;
 		       _ckTb_azsoggresi = value;
-		      // The CheckStateChanged subscriptions are made against the new checkbox only after
+		      // The CheckStateChanged subscription is made against the new checkbox only after
 		      // the field is set. The handler therefore always belongs to the checkbox the
-		      // property currently returns, and null skips the subscriptions.
-		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged += ckAn_soggresi_CheckStateChanged;
+		      // property currently returns, and null skips the subscription.
 		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged += ckAn_soggresi_CheckStateChanged;
 		    }
 		  }

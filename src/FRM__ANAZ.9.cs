@@ -441,7 +441,7 @@ namespace SytaVan
                 }
 
                 // imposta check
-                if (rdsAnaz.Tables["ANAZUL"].Rows.Count > 0)
+                if (rdsAnaz.Tables["ANAZUL"].Select().Length > 0)
                 {
                     ckDestdomf.Checked = true;
                     dsAnaz.Tables["TABANAZ"].Rows[0]["tb_uldestdomf"] = oCleAnaz.lDestdomf;
@@ -536,7 +536,7 @@ namespace SytaVan
                 }
 
                 // imposta check
-                if (rdsAnaz.Tables["ANAZUL"].Rows.Count > 0)
+                if (rdsAnaz.Tables["ANAZUL"].Select().Length > 0)
                 {
                     ckDestsedel.Checked = true;
                     dsAnaz.Tables["TABANAZ"].Rows[0]["tb_uldestsedel"] = oCleAnaz.lDestsedel;
@@ -631,7 +631,7 @@ namespace SytaVan
                 }
 
                 // imposta check
-                if (rdsAnaz.Tables["ANAZUL"].Rows.Count > 0)
+                if (rdsAnaz.Tables["ANAZUL"].Select().Length > 0)
                 {
                     ckDestresan.Checked = true;
                     dsAnaz.Tables["TABANAZ"].Rows[0]["tb_uldestresan"] = oCleAnaz.lDestresan;

@@ -62,12 +62,5 @@ namespace SytaVan
 				if (!r.IsNewRow && CLN__STD.NTSCInt(((DataRowView)r.DataBoundItem)["ul_coddest"]) == CLN__STD.NTSCInt(Strings.Mid(oParChil.strParam, 6)))
 					Vai(r);
 		}
-
-		/// <summary>The edits are confirmed, so a deleted address is gone from the rows handed back.</summary>
-		protected override void OnFormClosing(FormClosingEventArgs e)
-		{
-			base.OnFormClosing(e);
-			dttDest.AcceptChanges();
-		}
 	}
 }

@@ -278,17 +278,25 @@ namespace SytaVan.Tests
 		{
 			using (Ambiente env = new Ambiente())
 			{
-				FRM__ANAZ frm = env.ApriAcme();
-				Assert.True(frm.ckDestsedel.Checked);
-				Ambiente.Quando<FRM__DESD>(f =>
+				env.DittaAcme();
+				env.App.Esegui("INSERT INTO ANAZUL VALUES ('ACME', 2, 'Fisco', '', '', '', ''), ('ACME', 3, 'Casa', '', '', '', ''), ('ACME', 4, 'Posta', '', '', '', '')");
+				env.App.Esegui("UPDATE TABANAZ SET tb_uldestdomf = 2, tb_uldestresan = 3, tb_uldestcorr = 4");
+				Ambiente.Zoom("ACME");
+				FRM__ANAZ frm = env.Avvia<FRM__ANAZ>();
+				foreach (var (cmd, ck) in new[] { (frm.cmdDestsedel, frm.ckDestsedel), (frm.cmdDestdomf, frm.ckDestdomf), (frm.cmdDestresan, frm.ckDestresan), (frm.cmdDestcorr, frm.ckDestcorr) })
 				{
-					f.tlbCancella.PerformClick();
-					f.cmdOk.PerformClick();
-				});
-				frm.cmdDestsedel.PerformClick();
-				Assert.False(frm.ckDestsedel.Checked);
+					Assert.True(ck.Checked);
+					Ambiente.Quando<FRM__DESD>(f =>
+					{
+						f.tlbCancella.PerformClick();
+						f.cmdOk.PerformClick();
+					});
+					cmd.PerformClick();
+					Assert.False(ck.Checked);
+				}
 				Salva(env, frm);
 				Assert.Equal(0, Righe(env, "SELECT * FROM ANAZUL"));
+				Assert.Equal(0, Righe(env, "SELECT * FROM TABANAZ WHERE tb_uldestsedel + tb_uldestdomf + tb_uldestresan + tb_uldestcorr <> 0"));
 			}
 		}
 
