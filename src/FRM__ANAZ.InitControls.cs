@@ -194,10 +194,10 @@ namespace SytaVan
                 lbTb_azcodpcca.Visible = oCleAnaz.IsNuovaAnalitica;
                 lbXx_azcodpcca.Visible = oCleAnaz.IsNuovaAnalitica;
 
-                ((NTSTextBox)edTb_azcitta).NTSForzaVisZoom = true;
-                ((NTSTextBox)edTb_azcap).NTSForzaVisZoom = true;
-                ((NTSTextBox)edTb_mascli_1).NTSForzaVisZoom = true;
-                ((NTSTextBox)edTb_masfor_1).NTSForzaVisZoom = true;
+                edTb_azcitta.NTSForzaVisZoom = true;
+                edTb_azcap.NTSForzaVisZoom = true;
+                edTb_mascli_1.NTSForzaVisZoom = true;
+                edTb_masfor_1.NTSForzaVisZoom = true;
                 // The script hook takes its second argument by ref, so a local null is needed
                 // rather than a literal; it runs last so a script sees every control already
                 // configured and can override captions, lengths or visibility.

@@ -106,7 +106,7 @@ namespace SytaVan
 			string tmp;
             // Events not raised for this form are ignored before the base handler runs.
             if (!base.IsMyThrowRemoteEvent())  return;
-			base.GestisciEventiEntity(RuntimeHelpers.GetObjectValue(sender), ref e);
+			base.GestisciEventiEntity(sender, ref e);
 			try{
                 // Guard: a TipoEvento under 10 characters returns here, so the first event's
                 // Substring(0, 10) below never runs on it.

@@ -243,7 +243,7 @@ namespace SytaVan
 				this.ValidaLastControl();
 				// The pending edit is validated first so a chart-of-accounts code just typed is
 				// seen; without it the wizard cannot start.
-				if (((TextEdit)edTb_azcodpcon).Text.Trim() == "")
+				if (edTb_azcodpcon.Text.Trim() == "")
 				{
 					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128647574194375000L, "Attenzione: la procedura non può essere avviata in quanto non è stato ancora impostato il codice del piano dei conti da associare alla ditta"));
 					return;

@@ -347,7 +347,7 @@ namespace SytaVan
                 FRMAnaz.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
-                for (int i = 0, loopTo2 = CLN__STD.NTSCInt(rdsAnaz.Tables["ANAZUL"].Rows.Count - 1); i <= loopTo2; i++)
+                for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
                 {
                     if ((rdsAnaz.Tables["ANAZUL"].Rows[i].RowState != DataRowState.Deleted))
                     {
@@ -375,7 +375,7 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz is object)
+                if (FRMAnaz != null)
                     FRMAnaz.Dispose();
                 FRMAnaz = null;
                 this.Cursor = Cursors.Default;
@@ -429,7 +429,7 @@ namespace SytaVan
                 FRMAnaz.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
-                for (int i = 0, loopTo2 = CLN__STD.NTSCInt(rdsAnaz.Tables["ANAZUL"].Rows.Count - 1); i <= loopTo2; i++)
+                for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
                 {
                     if ((rdsAnaz.Tables["ANAZUL"].Rows[i].RowState != DataRowState.Deleted))
                     {
@@ -469,7 +469,7 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz is object)
+                if (FRMAnaz != null)
                     FRMAnaz.Dispose();
                 FRMAnaz = null;
                 this.Cursor = Cursors.Default;
@@ -524,7 +524,7 @@ namespace SytaVan
                 FRMAnaz.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
-                for (int i = 0, loopTo2 = CLN__STD.NTSCInt(rdsAnaz.Tables["ANAZUL"].Rows.Count - 1); i <= loopTo2; i++)
+                for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
                 {
                     if ((rdsAnaz.Tables["ANAZUL"].Rows[i].RowState != DataRowState.Deleted))
                     {
@@ -564,7 +564,7 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz is object)
+                if (FRMAnaz != null)
                     FRMAnaz.Dispose();
                 FRMAnaz = null;
                 this.Cursor = Cursors.Default;
@@ -619,7 +619,7 @@ namespace SytaVan
                 FRMAnaz.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
-                for (int i = 0, loopTo2 = CLN__STD.NTSCInt(rdsAnaz.Tables["ANAZUL"].Rows.Count - 1); i <= loopTo2; i++)
+                for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
                 {
                     if ((rdsAnaz.Tables["ANAZUL"].Rows[i].RowState != DataRowState.Deleted))
                     {
@@ -659,7 +659,7 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz is object)
+                if (FRMAnaz != null)
                     FRMAnaz.Dispose();
                 FRMAnaz = null;
                 this.Cursor = Cursors.Default;
