@@ -261,16 +261,16 @@ namespace SytaVan
         public virtual void cmdAltriIndir_Click(System.Object sender, System.EventArgs e)
         {
             DataSet rdsAnaz = new DataSet();       // DataSet delle destinazioni diverse
-            FRM__DESD FRMAnaz = default(FRM__DESD);
+            FRM__DESD FRMDesd = default(FRM__DESD);
 
             // rilascio oggetto
 
-            FRMAnaz = null;
+            FRMDesd = null;
 
             var FRMOggAss = new CLE__CLDP();
             try
             {
-                FRMAnaz = (FRM__DESD)NTSNewFormModal("FRM__DESD");
+                FRMDesd = (FRM__DESD)NTSNewFormModal("FRM__DESD");
 
                 // verifica  parametri in ingresso
 
@@ -337,14 +337,14 @@ namespace SytaVan
                 FRMOggAss.strPar1 = cmdAltriIndir.Text;
 
                 CLE__EVNT oEvnt = null;
-                FRMAnaz.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
+                FRMDesd.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
 
-                FRMAnaz.InitEntity(ref oCleAnaz, ref rdsAnaz, 0);
+                FRMDesd.InitEntity(ref oCleAnaz, ref rdsAnaz, 0);
 
                 if (!(CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) == 0))
-                    FRMAnaz.tlbCancella.Enabled = false;
+                    FRMDesd.tlbCancella.Enabled = false;
 
-                FRMAnaz.ShowDialog();
+                FRMDesd.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
                 for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
@@ -375,9 +375,9 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz != null)
-                    FRMAnaz.Dispose();
-                FRMAnaz = null;
+                if (FRMDesd != null)
+                    FRMDesd.Dispose();
+                FRMDesd = null;
                 this.Cursor = Cursors.Default;
             }
         }
@@ -386,17 +386,17 @@ namespace SytaVan
         public virtual void cmdDestdomf_Click(System.Object sender, System.EventArgs e)
         {
             DataSet rdsAnaz = new DataSet();       // DataSet delle destinazioni diverse
-            FRM__DESD FRMAnaz = default(FRM__DESD);
+            FRM__DESD FRMDesd = default(FRM__DESD);
 
             // rilascio oggetto
 
-            FRMAnaz = null;
+            FRMDesd = null;
 
             var FRMOggAss = new CLE__CLDP();
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                FRMAnaz = (FRM__DESD)NTSNewFormModal("FRM__DESD");
+                FRMDesd = (FRM__DESD)NTSNewFormModal("FRM__DESD");
 
                 // carica solo le destinazioni diverse
 
@@ -419,14 +419,14 @@ namespace SytaVan
                 FRMOggAss.strPar1 = cmdDestdomf.Text;
 
                 CLE__EVNT oEvnt = null;
-                FRMAnaz.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
+                FRMDesd.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
 
-                FRMAnaz.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestdomf);
+                FRMDesd.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestdomf);
 
                 if (!(CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) == 0))
-                    FRMAnaz.tlbCancella.Enabled = false;
+                    FRMDesd.tlbCancella.Enabled = false;
 
-                FRMAnaz.ShowDialog();
+                FRMDesd.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
                 for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
@@ -469,9 +469,9 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz != null)
-                    FRMAnaz.Dispose();
-                FRMAnaz = null;
+                if (FRMDesd != null)
+                    FRMDesd.Dispose();
+                FRMDesd = null;
                 this.Cursor = Cursors.Default;
             }
 
@@ -481,17 +481,17 @@ namespace SytaVan
         public virtual void cmdDestsedel_Click(System.Object sender, System.EventArgs e)
         {
             DataSet rdsAnaz = new DataSet();       // DataSet delle destinazioni diverse
-            FRM__DESD FRMAnaz = default(FRM__DESD);
+            FRM__DESD FRMDesd = default(FRM__DESD);
 
             // rilascio oggetto
 
-            FRMAnaz = null;
+            FRMDesd = null;
 
             var FRMOggAss = new CLE__CLDP();
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                FRMAnaz = (FRM__DESD)NTSNewFormModal("FRM__DESD");
+                FRMDesd = (FRM__DESD)NTSNewFormModal("FRM__DESD");
 
                 // carica solo le destinazioni diverse
 
@@ -514,14 +514,14 @@ namespace SytaVan
                 FRMOggAss.strPar1 = cmdDestsedel.Text;
 
                 CLE__EVNT oEvnt = null;
-                FRMAnaz.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
+                FRMDesd.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
 
-                FRMAnaz.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestsedel);
+                FRMDesd.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestsedel);
 
                 if (!(CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) == 0))
-                    FRMAnaz.tlbCancella.Enabled = false;
+                    FRMDesd.tlbCancella.Enabled = false;
 
-                FRMAnaz.ShowDialog();
+                FRMDesd.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
                 for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
@@ -564,9 +564,9 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz != null)
-                    FRMAnaz.Dispose();
-                FRMAnaz = null;
+                if (FRMDesd != null)
+                    FRMDesd.Dispose();
+                FRMDesd = null;
                 this.Cursor = Cursors.Default;
             }
 
@@ -576,17 +576,17 @@ namespace SytaVan
         public virtual void cmdDestresan_Click(System.Object sender, System.EventArgs e)
         {
             DataSet rdsAnaz = new DataSet();       // DataSet delle destinazioni diverse
-            FRM__DESD FRMAnaz = default(FRM__DESD);
+            FRM__DESD FRMDesd = default(FRM__DESD);
 
             // rilascio oggetto
 
-            FRMAnaz = null;
+            FRMDesd = null;
 
             var FRMOggAss = new CLE__CLDP();
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                FRMAnaz = (FRM__DESD)NTSNewFormModal("FRM__DESD");
+                FRMDesd = (FRM__DESD)NTSNewFormModal("FRM__DESD");
 
                 // carica solo le destinazioni diverse
 
@@ -609,14 +609,14 @@ namespace SytaVan
                 FRMOggAss.strPar1 = cmdDestresan.Text;
 
                 CLE__EVNT oEvnt = null;
-                FRMAnaz.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
+                FRMDesd.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
 
-                FRMAnaz.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestresan);
+                FRMDesd.InitEntity(ref oCleAnaz, ref rdsAnaz, oCleAnaz.lDestresan);
 
                 if (!(CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) == 0))
-                    FRMAnaz.tlbCancella.Enabled = false;
+                    FRMDesd.tlbCancella.Enabled = false;
 
-                FRMAnaz.ShowDialog();
+                FRMDesd.ShowDialog();
 
                 // Assegna le variazioni al DataSet principale
                 for (int i = 0, loopTo2 = rdsAnaz.Tables["ANAZUL"].Rows.Count - 1; i <= loopTo2; i++)
@@ -659,9 +659,9 @@ namespace SytaVan
             }
             finally
             {
-                if (FRMAnaz != null)
-                    FRMAnaz.Dispose();
-                FRMAnaz = null;
+                if (FRMDesd != null)
+                    FRMDesd.Dispose();
+                FRMDesd = null;
                 this.Cursor = Cursors.Default;
             }
 

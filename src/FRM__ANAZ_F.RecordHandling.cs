@@ -329,12 +329,12 @@ namespace SytaVan
 		public virtual void cmdAltriIndir_Click(object sender, EventArgs e)
 		{
 			DataSet rdsAnaz = new DataSet();
-			FRM__DESD FRMAnaz = null;
+			FRM__DESD FRMDesd = null;
 			CLE__CLDP FRMOggAss = new CLE__CLDP();
 			try
 			{
 				Cursor = Cursors.WaitCursor;
-				FRMAnaz = (FRM__DESD) NTSNewFormModal("FRM__DESD");
+				FRMDesd = (FRM__DESD) NTSNewFormModal("FRM__DESD");
 				DataTable dttUl = dsAnaz.Tables["ANAZUL"];
 				rdsAnaz.Tables.Add(dttUl.Clone());
 				foreach (DataRow dtr in dttUl.Select())
@@ -350,10 +350,10 @@ namespace SytaVan
 				FRMOggAss.strParam = strCallParamsDestDiv;
 				FRMOggAss.strPar1 = cmdAltriIndir.Text;
 				CLE__EVNT oEvnt = null;
-				FRMAnaz.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
-				FRMAnaz.InitEntity(ref oCleAnaz, ref rdsAnaz, 0);
-				if (CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) != 0) FRMAnaz.tlbCancella.Enabled = false;
-				FRMAnaz.ShowDialog();
+				FRMDesd.Init(ref oMenu, ref FRMOggAss, DittaCorrente, ref oEvnt);
+				FRMDesd.InitEntity(ref oCleAnaz, ref rdsAnaz, 0);
+				if (CLN__STD.NTSCInt(dsAnaz.Tables["TABANAZ"].Rows[0]["tb_azcodanag"]) != 0) FRMDesd.tlbCancella.Enabled = false;
+				FRMDesd.ShowDialog();
 				foreach (DataRow dtr in rdsAnaz.Tables["ANAZUL"].Select())
 					if (CLN__STD.NTSCInt(dtr["ul_coddest"]) > 0) dttUl.ImportRow(dtr);
 				rdsAnaz.Tables.Clear();
@@ -367,7 +367,7 @@ namespace SytaVan
 			}
 			finally
 			{
-				if (FRMAnaz != null) FRMAnaz.Dispose();
+				if (FRMDesd != null) FRMDesd.Dispose();
 				Cursor = Cursors.Default;
 			}
 		}
