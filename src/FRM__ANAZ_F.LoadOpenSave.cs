@@ -161,9 +161,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				object oErr = this;
-				string error = CLN__STD.GestError(exc2, ref oErr, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oErr, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
@@ -225,9 +224,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				oThis = this;
-				string error = CLN__STD.GestError(exc2, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
@@ -272,13 +270,13 @@ namespace SytaVan
 								// The comparison is binary and case-sensitive, so "apri;" matches
 								// neither branch. Both "APRI;" and "NUOV;" end in the same call,
 								// and any other command does nothing.
-								if (Operators.CompareString(cmd, "APRI;", false) == 0)
+								if (cmd == "APRI;")
 									{
 									
 									cmdAltriIndir_Click(null, null);
 									
 								}
-								else if (Operators.CompareString(cmd, "NUOV;", false) == 0)
+								else if (cmd == "NUOV;")
 								{
 									
 									cmdAltriIndir_Click(null, null);
@@ -300,9 +298,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				object oThis = this;
-				string error = CLN__STD.GestError(exc2, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
@@ -326,9 +323,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				object oThis = this;
-				string error = CLN__STD.GestError(exc2, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
@@ -390,9 +386,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				object oThis = this;
-				string error = CLN__STD.GestError(exc2, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
@@ -418,9 +413,8 @@ namespace SytaVan
 			catch (Exception exc)
 			{
 				ProjectData.SetProjectError(exc);
-				Exception exc2 = exc;
 				object oThis = this;
-				string error = CLN__STD.GestError(exc2, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				string error = CLN__STD.GestError(exc, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				ProjectData.ClearProjectError();
 				
 			}
