@@ -595,7 +595,7 @@ namespace SytaVan
             // filled by reference and passed on to the entity's Init.
             bRemoting = Menu.Remoting("BN__ANAZ", ref strRemoteServer, ref strRemotePort);
 
-            ((CLE__BASN)(this.oCleAnaz)).RemoteEvent += new NTSEventHandler(this.GestisciEventiEntity);
+            this.oCleAnaz.RemoteEvent += new NTSEventHandler(this.GestisciEventiEntity);
             // The RemoteEvent handler is attached before Init, so any event the entity raises
             // while initialising already reaches GestisciEventiEntity. If Init fails the handler
             // stays attached and the form reports false.
