@@ -987,9 +987,8 @@ namespace SytaVan {
 		    [System.Diagnostics.DebuggerNonUserCode()]
 		    [MethodImpl(MethodImplOptions.Synchronized)]
 		    set {
-		      // Both unhook lines run before the field changes, so the outgoing checkbox stops
+		      // The unhook line runs before the field changes, so the outgoing checkbox stops
 		      // raising ckAn_soggresi_CheckStateChanged on this form.
-		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged -= ckAn_soggresi_CheckStateChanged;
 		      if ( _ckTb_azsoggresi != null ) _ckTb_azsoggresi.CheckStateChanged -= ckAn_soggresi_CheckStateChanged;
 		       _ckTb_azsoggresi = value;
 		      // The CheckStateChanged subscription is made against the new checkbox only after
